@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 
 namespace lorrafen
 {
@@ -63,7 +62,7 @@ namespace lorrafen
             return page;
         }
 
-                public static userSettings getCssSelectorUserSettings()
+        public static userSettings getCssSelectorUserSettings()
         {
             var items = File.ReadAllText("json/userSettings.json");
             userSettings page = JsonConvert.DeserializeObject<userSettings>(items);

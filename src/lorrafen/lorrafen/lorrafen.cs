@@ -90,7 +90,7 @@ namespace lorrafen
 
             public string InventoryTab { get; set; }
             public string checkSite { get; set; }
-            }
+        }
 
         public class adjustStock
         {
