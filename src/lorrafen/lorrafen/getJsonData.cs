@@ -15,8 +15,7 @@ namespace lorrafen
 
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> getSiteSettingsData()
         {
-            Dictionary<string, Dictionary<string, Dictionary<string, string>>> data = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, Dictionary<string, string>>>>(File.ReadAllText("json/siteSettings.json"));
-            return data;
+            return JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, Dictionary<string, string>>>>(File.ReadAllText("json/siteSettings.json"));
         }
 
         public static mainPage getCssSelectorMainPage()
